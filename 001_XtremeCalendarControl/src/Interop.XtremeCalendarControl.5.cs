@@ -1,0 +1,218 @@
+namespace XtremeCalendarControl
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType((short) 4096), Guid("3FED5027-B4A5-492F-ADA0-56E1B0772A53"), ComImport, InterfaceType((short) 2)]
+    public interface CalendarWeekView
+    {
+        [DispId(50)]
+        string DayHeaderFormatLong { [MethodImpl(MethodImplOptions.InternalCall), DispId(50)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(50)] set; }
+
+        [DispId(55)]
+        string DayHeaderFormatMiddle { [MethodImpl(MethodImplOptions.InternalCall), DispId(55)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(55)] set; }
+
+        [DispId(60)]
+        string DayHeaderFormatShort { [MethodImpl(MethodImplOptions.InternalCall), DispId(60)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(60)] set; }
+
+        [DispId(65)]
+        string DayHeaderFormatShortest { [MethodImpl(MethodImplOptions.InternalCall), DispId(65)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(65)] set; }
+
+        [DispId(0), IndexerName("Days")]
+        CalendarViewDay this[int nIndex] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)] get; }
+
+        [DispId(103)]
+        int DaysCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(103)] get; }
+
+        [DispId(110)]
+        CalendarViewEvents GetSelectedEvents { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(110)] get; }
+
+        [DispId(120)]
+        bool CanCut { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(120)] get; }
+
+        [DispId(121)]
+        bool CanCopy { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(121)] get; }
+
+        [DispId(130)]
+        CalendarResources MultipleResources { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(130)] get; }
+
+        [DispId(122)]
+        bool CanPaste { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(122)] get; }
+
+        [DispId(132)]
+        CalendarViewSelection Selection { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(132)] get; }
+
+        [DispId(123)]
+        bool CanUndo { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(123)] get; }
+
+        [DispId(124)]
+        bool CanRedo { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(124)] get; }
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(98)]
+        void ResetSelection();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(99)]
+        void SetSelection(DateTime Begin, DateTime End, bool AllDay);
+        [DispId(100), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool GetSelection(ref DateTime Begin, ref DateTime End, ref bool AllDay);
+        [DispId(150), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool GetSelectionV([Out, MarshalAs(UnmanagedType.Struct)] out object Begin, [Out, MarshalAs(UnmanagedType.Struct)] out object End, [Out, MarshalAs(UnmanagedType.Struct)] out object AllDay);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(101)]
+        CalendarHitTestInfo HitTest();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x97)]
+        CalendarHitTestInfo HitTestEx([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(102)]
+        void ShowDay(DateTime Day, [In] bool Select = true);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(111)]
+        void SelectViewEvent([MarshalAs(UnmanagedType.Interface)] CalendarViewEvent ViewEvent, bool Select);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x70)]
+        void UnselectAllEvents();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x71)]
+        void EnableVScroll(bool bEnable);
+        [DispId(0x72), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void EnableHScroll(bool bEnable);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7d)]
+        void Cut();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7e)]
+        void Copy();
+        [DispId(0x7f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Paste();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x80)]
+        void Undo();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x81)]
+        void Redo();
+        [DispId(0x83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetMultipleResources([MarshalAs(UnmanagedType.Interface)] CalendarResources MultipleResources);
+    }
+
+    [ClassInterface(ClassInterfaceType.None), Guid("E232C4DB-8C00-4F05-AF87-9F05BCB55475"), ComImport]
+    public class ColorManagerClass : IColorManager, ColorManager
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        public virtual extern void SetColor(XTPColorManagerColor Index, [ComAliasName("stdole.OLE_COLOR")] uint Color);
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern XTPCurrentSystemTheme GetCurrentSystemTheme();
+    }
+
+    [Guid("458D8E12-009E-46BE-B9CC-8713882F333A")]
+    public enum DatePickerBorderStyle
+    {
+        xtpDatePickerBorderNone = 0,
+        xtpDatePickerBorder3D = 1,
+        xtpDatePickerBorderOffice = 2,
+        xtpDatePickerBorderStatic = 3
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("5E07DAF6-52E0-4F59-A608-D9B27DA13AC7"), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("XtremeCalendarControl._DDatePickerEvents\0\0")]
+    public class DatePickerClass : _DDatePicker, DatePicker, _DDatePickerEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern void EnsureVisible(DateTime Date);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x24)]
+        public virtual extern void EnsureVisibleSelection();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x25)]
+        public virtual extern void EnsureVisibleFocus();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11)]
+        public virtual extern void SetRange(DateTime MinRange, DateTime MaxRange);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x12)]
+        public virtual extern void RedrawControl();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x15)]
+        public virtual extern void GetMinReqRect(ref int Width, ref int Height, int Row, int Column);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x47), TypeLibFunc(0x40)]
+        public virtual extern void GetMinReqRectV([Out, MarshalAs(UnmanagedType.Struct)] out object Width, [Out, MarshalAs(UnmanagedType.Struct)] out object Height, int Row, int Column);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x16)]
+        public virtual extern void AttachToCalendar([MarshalAs(UnmanagedType.Interface)] CalendarControl Calendar);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x17)]
+        public virtual extern void DetachFromCalendar();
+        [DispId(0x18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool ShowModal(int nRows, int nCols);
+        [DispId(0x19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern bool ShowModalEx([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y, [ComAliasName("stdole.OLE_XSIZE_PIXELS")] int nWidth, [ComAliasName("stdole.OLE_YSIZE_PIXELS")] int nHeight, [ComAliasName("stdole.OLE_HANDLE")] int hWndParent);
+        [DispId(0x1d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern DateTime HitTest();
+        [DispId(30), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern DateTime HitTestEx([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]
+        public virtual extern void SelectRange(DateTime DateMin, DateTime DateMax);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1f)]
+        public virtual extern void Select(DateTime SelDay);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x20)]
+        public virtual extern void Deselect(DateTime SelDay);
+        [DispId(0x21), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void ClearSelection();
+        [DispId(0x27), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void SetTheme([MarshalAs(UnmanagedType.IDispatch)] object Theme);
+        [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void AboutBox();
+    }
+
+    [Guid("488D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType((short) 4096), ComImport, InterfaceType((short) 2)]
+    public interface DatePickerSelection
+    {
+        [DispId(1)]
+        bool AllowNoncontinuousSelection { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+
+        [DispId(0), IndexerName("Blocks")]
+        DatePickerSelectionBlock this[int nIndex] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)] get; }
+
+        [DispId(0x67)]
+        int BlocksCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67)] get; }
+    }
+
+    [InterfaceType((short) 2), Guid("588D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType((short) 4096), ComImport]
+    public interface DatePickerSelectionBlock
+    {
+        [DispId(1)]
+        DateTime DateBegin { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] get; }
+
+        [DispId(2)]
+        DateTime DateEnd { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] get; }
+    }
+
+    [Guid("177277D3-8321-47CF-8D31-056003BE0B38"), TypeLibType((short) 4112), ComImport, InterfaceType((short) 2)]
+    public interface ICalendarGlobalSettings
+    {
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0x6b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        PropExchange CreatePropExchange();
+    }
+
+    [TypeLibType((short) 4096), Guid("6EE6BE00-F757-4417-9D32-805F9E6125DE"), ComImport, InterfaceType((short) 2)]
+    public interface ICalendarDialogs
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)]
+        bool ShowEditEvent([MarshalAs(UnmanagedType.Interface)] CalendarEvent Event);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(11)]
+        bool ShowNewEvent();
+        [DispId(12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool ShowNewEvent2([MarshalAs(UnmanagedType.Interface)] CalendarEvent NewEvent);
+        [DispId(13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool ShowEditRecurrence([MarshalAs(UnmanagedType.Interface)] CalendarEvent MasterEvent);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)]
+        bool ShowTimeScaleProperties();
+        [DispId(15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool CreateRemindersWindow();
+        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void ShowRemindersWindow();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11)]
+        void CloseRemindersWindow();
+    }
+
+    [TypeLibType((short) 4096), Guid("402D42B4-4E72-468C-96A8-C05F96ED713A"), ComImport, InterfaceType((short) 2)]
+    public interface ICalendarResource
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(12)]
+        void SetDataProvider([MarshalAs(UnmanagedType.Interface)] CalendarDataProvider DataProvider, bool bCloseDataProviderWhenDestroy);
+        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetDataProvider2([MarshalAs(UnmanagedType.BStr)] string ConnectionString, bool bCloseDataProviderWhenDestroy);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(13)]
+        bool ExistsScheduleID(int ScheduleID, bool bReturnTrueIfSchedulesSetEmpty);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(14)]
+        bool IsSchedulesSetEmpty();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(15)]
+        CalendarEvents RetrieveDayEvents(DateTime Day);
+    }
+}

@@ -1,0 +1,174 @@
+namespace XtremeCalendarControl
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_DoUpdateEventVEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent, [MarshalAs(UnmanagedType.Struct)] ref object bResult);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_DoUpdateRPatternEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarRecurrencePattern pPattern, ref bool bResult);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_DoUpdateRPatternVEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarRecurrencePattern pPattern, [MarshalAs(UnmanagedType.Struct)] ref object bResult);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventAddedEventHandler(int EventID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventAddedExEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventChangedEventHandler(int EventID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventChangedExEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventDeletedEventHandler(int EventID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventDeletedExEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_GetItemTextEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarGetItemTextParams ItemParams);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_IsEditOperationDisabledEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEditOperationParameters OpParams, ref bool bDisableOperation);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_IsEditOperationDisabledVEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEditOperationParameters OpParams, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object DisableOperation);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_KeyDownVEventHandler([In, Out, MarshalAs(UnmanagedType.Struct)] ref object KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_OnRemindersEventHandler(CalendarRemindersAction Action, [MarshalAs(UnmanagedType.Interface)] CalendarReminder Reminder);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_OptionsChangedEventHandler(int ViewType);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PatternAddedEventHandler(int PatternID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PatternChangedEventHandler(int PatternID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PatternDeletedEventHandler(int PatternID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PrePopulateDayEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarViewDay ViewDay);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PrePopulateEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarViewGroup ViewGroup, [MarshalAs(UnmanagedType.Interface)] CalendarEvents Events);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_SelectionChangedEventHandler(CalendarSelectionChanged SelType);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_TimeScaleChangedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_ViewChangedEventHandler();
+
+    [ComImport, Guid("602CB160-23F2-4A5C-ACB7-FF7058B52F63"), TypeLibType(((short)(0x1010))), InterfaceType(((short)(2)))]
+    public interface _DDatePicker
+    {
+        [DispId(15)]
+        void EnsureVisible(System.DateTime Date);
+        
+        [DispId(36)]
+        void EnsureVisibleSelection();
+        
+        [DispId(37)]
+        void EnsureVisibleFocus();
+        
+        [DispId(17)]
+        void SetRange(System.DateTime MinRange, System.DateTime MaxRange);
+        
+        [DispId(18)]
+        void RedrawControl();
+        
+        [DispId(21)]
+        void GetMinReqRect(ref int Width, ref int Height, int Row, int Column);
+        
+        [DispId(71), TypeLibFunc(((short)(0x40)))]
+        void GetMinReqRectV([MarshalAs(UnmanagedType.Struct)] out object Width, [MarshalAs(UnmanagedType.Struct)] out object Height, int Row, int Column);
+        
+        [DispId(22)]
+        void AttachToCalendar([MarshalAs(UnmanagedType.Interface)] CalendarControl Calendar);
+        
+        [DispId(23)]
+        void DetachFromCalendar();
+        
+        [DispId(24)]
+        bool ShowModal(int nRows, int nCols);
+        
+        [DispId(25)]
+        bool ShowModalEx([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y, [ComAliasName("stdole.OLE_XSIZE_PIXELS")] int nWidth, [ComAliasName("stdole.OLE_YSIZE_PIXELS")] int nHeight, [ComAliasName("stdole.OLE_HANDLE")] int hWndParent);
+        
+        [DispId(29)]
+        System.DateTime HitTest();
+        
+        [DispId(30)]
+        System.DateTime HitTestEx([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [DispId(16)]
+        void SelectRange(System.DateTime DateMin, System.DateTime DateMax);
+        
+        [DispId(31)]
+        void Select(System.DateTime SelDay);
+        
+        [DispId(32)]
+        void Deselect(System.DateTime SelDay);
+        
+        [DispId(33)]
+        void ClearSelection();
+        
+        [DispId(39)]
+        void SetTheme([MarshalAs(UnmanagedType.IDispatch)] object Theme);
+        
+        [DispId(-552)]
+        void AboutBox();
+    }
+    
+    [ComImport, Guid("CC0BA502-896D-4B48-AB33-0DDE41815A1B"), TypeLibType(((short)(4096))), InterfaceType(((short)(2)))]
+    public interface _DDatePickerEvents
+    {
+        [DispId(1)]
+        void SelectionChanged();
+        
+        [DispId(2)]
+        void DayMetrics(System.DateTime Day, [MarshalAs(UnmanagedType.Interface)] DatePickerDayMetrics Metrics);
+        
+        [DispId(3)]
+        void MonthChanged();
+        
+        [DispId(-606)]
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    }
+    
+    [ComVisible(false)]
+    public delegate void _DDatePickerEvents_DayMetricsEventHandler(System.DateTime Day, [MarshalAs(UnmanagedType.Interface)] DatePickerDayMetrics Metrics);
+    
+    [ComVisible(false)]
+    public delegate void _DDatePickerEvents_MonthChangedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DDatePickerEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DDatePickerEvents_SelectionChangedEventHandler();
+}
