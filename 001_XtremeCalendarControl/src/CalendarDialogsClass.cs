@@ -22,4 +22,8 @@ namespace XtremeCalendarControl {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x11)]
         public virtual extern void CloseRemindersWindow();
     }
+
+    [Guid("6EE6BE00-F757-4417-9D32-805F9E6125DE"), CoClass(typeof(CalendarDialogsClass)), ComImport]
+    public interface CalendarDialogs : ICalendarDialogs {
+    }
 }

@@ -88,6 +88,23 @@ namespace XtremeCalendarControl
 		CalendarDataProvider DataProvider { [DispId(32)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
+	// CalendarRecurrencePattern
+	[ComImport, Guid("33BAA221-7943-4E98-8F5E-6277B12E2963"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	public interface CalendarRecurrencePattern
+	{
+	}
+
+	// CalendarReminder
+	[ComImport, Guid("B2937D63-5B67-46A0-BDFF-8BC5D0429C1A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	public interface CalendarReminder
+	{
+	}
+
+	[Guid("E83FBBB4-A56D-43CE-843C-8048263293E1")]
+	public enum CalendarRemindersAction
+	{
+	}
+
 	[Guid("2DD90FD4-A6AC-46F6-A791-69522EC9F482")]
 	public enum CalendarEventImportance
 	{

@@ -12,4 +12,11 @@ namespace XtremeCalendarControl
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern PropExchange CreatePropExchange();
     }
+
+	// CalendarGlobalSettings
+	[Guid("177277D3-8321-47CF-8D31-056003BE0B38")]
+	[ComImport, CoClass(typeof(CalendarGlobalSettingsClass))]
+	public interface CalendarGlobalSettings : ICalendarGlobalSettings
+	{
+	}
 }

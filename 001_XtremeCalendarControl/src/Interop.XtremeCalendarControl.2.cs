@@ -481,6 +481,32 @@ namespace XtremeCalendarControl
 			this.Finalize();
 			global::System.GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// Called by Dispose. Under the provider's lock, every sink still in the list is unadvised
+		/// by its cookie and the connection point is released, so the provider is back in its
+		/// state before the first add. With no connection point held it does nothing.
+		/// </summary>
+		private void Finalize()
+		{
+			global::System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (global::XtremeCalendarControl._DDatePickerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				global::System.Threading.Monitor.Exit(this);
+			}
+		}
 	}
 	/// <summary>
 	/// Each member is a distinct single bit, so any combination of them can be held in one value
@@ -582,6 +608,66 @@ namespace XtremeCalendarControl
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime), global::System.Runtime.InteropServices.DispId(24)]
 		public virtual extern void SetTheme([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Theme);
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DblClickEventHandler DblClick;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_MouseDownEventHandler MouseDown;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_MouseMoveEventHandler MouseMove;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_MouseUpEventHandler MouseUp;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_KeyDownEventHandler KeyDown;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_KeyDownVEventHandler KeyDownV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_ViewChangedEventHandler ViewChanged;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_ContextMenuEventHandler ContextMenu;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_TimeScaleChangedEventHandler TimeScaleChanged;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_OptionsChangedEventHandler OptionsChanged;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_EventAddedEventHandler EventAdded;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_EventDeletedEventHandler EventDeleted;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_EventChangedEventHandler EventChanged;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_PatternAddedEventHandler PatternAdded;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_PatternDeletedEventHandler PatternDeleted;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_PatternChangedEventHandler PatternChanged;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_EventAddedExEventHandler EventAddedEx;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_EventDeletedExEventHandler EventDeletedEx;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_EventChangedExEventHandler EventChangedEx;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_IsEditOperationDisabledEventHandler IsEditOperationDisabled;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_IsEditOperationDisabledVEventHandler IsEditOperationDisabledV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_BeforeEditOperationEventHandler BeforeEditOperation;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_BeforeEditOperationVEventHandler BeforeEditOperationV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_SelectionChangedEventHandler SelectionChanged;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_OnRemindersEventHandler OnReminders;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_PrePopulateEventHandler PrePopulate;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_BeforeDrawDayViewCellEventHandler BeforeDrawDayViewCell;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_BeforeDrawThemeObjectEventHandler BeforeDrawThemeObject;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_GetItemTextEventHandler GetItemText;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_PrePopulateDayEventHandler PrePopulateDay;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoRetrieveDayEventsEventHandler DoRetrieveDayEvents;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoRemoveAllEventsEventHandler DoRemoveAllEvents;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoReadEventEventHandler DoReadEvent;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoReadEventVEventHandler DoReadEventV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoReadRPatternEventHandler DoReadRPattern;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoReadRPatternVEventHandler DoReadRPatternV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoCreateEventEventHandler DoCreateEvent;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoCreateEventVEventHandler DoCreateEventV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoUpdateEventEventHandler DoUpdateEvent;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoUpdateEventVEventHandler DoUpdateEventV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoDeleteEventEventHandler DoDeleteEvent;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoDeleteEventVEventHandler DoDeleteEventV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoCreateRPatternEventHandler DoCreateRPattern;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoCreateRPatternVEventHandler DoCreateRPatternV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoUpdateRPatternEventHandler DoUpdateRPattern;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoUpdateRPatternVEventHandler DoUpdateRPatternV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoDeleteRPatternEventHandler DoDeleteRPattern;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoDeleteRPatternVEventHandler DoDeleteRPatternV;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoGetUpcomingEventsEventHandler DoGetUpcomingEvents;
+		public virtual extern event global::XtremeCalendarControl._DCalendarControlEvents_DoGetAllEventsRawEventHandler DoGetAllEventsRaw;
+	}
+	/// <summary>
+	/// Coclass interface of the calendar control: its default interface and its events, created
+	/// as CalendarControlClass.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComImport]
+	[global::System.Runtime.InteropServices.Guid("1CC36260-AD0A-47AC-95EB-B54A218A7B9C")]
+	[global::System.Runtime.InteropServices.CoClass(typeof(global::XtremeCalendarControl.CalendarControlClass))]
+	public interface CalendarControl : global::XtremeCalendarControl._DCalendarControl, global::XtremeCalendarControl._DCalendarControlEvents_Event
+	{
 	}
 	/// <summary>
 	/// None, VisibleForToday and VisibleAlways take 0, 1 and 2 by position, while Printed is set to

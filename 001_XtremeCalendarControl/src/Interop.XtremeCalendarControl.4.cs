@@ -43,6 +43,14 @@ namespace XtremeCalendarControl {
 namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    /// <summary>Dispatch interface CalendarSchedule </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.GuidAttribute("3AC42FFE-958B-4746-8ED6-D655AF53E10A")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CalendarSchedule {
+    }
+    
     /// <summary>Dispatch interface CalendarSchedules </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
@@ -433,6 +441,22 @@ namespace XtremeCalendarControl {
 namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    /// <summary>Dispatch interface CalendarThemeFontColor </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.GuidAttribute("B1C0746A-801C-47DF-9CA9-8B0C692ACABA")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CalendarThemeFontColor {
+    }
+    
+    /// <summary>Dispatch interface CalendarThemeFormulaMulDivC </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.GuidAttribute("2F5C5268-BCF4-4F00-9ED6-DB439DCEC5E1")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface CalendarThemeFormulaMulDivC {
+    }
+    
     /// <summary>Dispatch interface CalendarThemeDayViewTimeScale </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]

@@ -96,6 +96,11 @@ namespace XtremeCalendarControl
         public virtual extern XTPCurrentSystemTheme GetCurrentSystemTheme();
     }
 
+    [Guid("63C40CBE-DE43-4B56-BCEB-E14B825CF245"), CoClass(typeof(ColorManagerClass)), ComImport]
+    public interface ColorManager : IColorManager
+    {
+    }
+
     [Guid("458D8E12-009E-46BE-B9CC-8713882F333A")]
     public enum DatePickerBorderStyle
     {
@@ -108,6 +113,60 @@ namespace XtremeCalendarControl
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl), Guid("5E07DAF6-52E0-4F59-A608-D9B27DA13AC7"), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("XtremeCalendarControl._DDatePickerEvents\0\0")]
     public class DatePickerClass : _DDatePicker, DatePicker, _DDatePickerEvents_Event
     {
+        [DispId(-515)]
+        public virtual extern int hWnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] set; }
+        [DispId(1)]
+        public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern int FirstDayOfWeek { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        public virtual extern bool ShowTodayButton { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        public virtual extern bool ShowNoneButton { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        public virtual extern bool HighlightToday { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] set; }
+        [DispId(6)]
+        public virtual extern bool ShowWeekNumbers { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        public virtual extern bool ShowNonMonthDays { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] set; }
+        [DispId(8)]
+        public virtual extern DatePickerBorderStyle BorderStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+        [DispId(9)]
+        public virtual extern int RowCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] set; }
+        [DispId(10)]
+        public virtual extern int ColumnCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] set; }
+        [DispId(11)]
+        public virtual extern int MaxSelectionCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] set; }
+        [DispId(12)]
+        public virtual extern string TextNoneButton { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] set; }
+        [DispId(13)]
+        public virtual extern string TextTodayButton { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] set; }
+        [DispId(14)]
+        public virtual extern int FirstWeekOfYearDays { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
+        [DispId(26)]
+        public virtual extern bool RightToLeft { [MethodImpl(MethodImplOptions.InternalCall), DispId(26)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(26)] set; }
+        [DispId(27)]
+        public virtual extern bool AskDayMetrics { [MethodImpl(MethodImplOptions.InternalCall), DispId(27)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(27)] set; }
+        [DispId(28)]
+        public virtual extern bool BoldDaysWithEvents { [MethodImpl(MethodImplOptions.InternalCall), DispId(28)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(28)] set; }
+        [DispId(281)]
+        public virtual extern bool BoldDaysOnIdle { [MethodImpl(MethodImplOptions.InternalCall), DispId(281)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(281)] set; }
+        [DispId(282)]
+        public virtual extern int BoldDaysPerIdleStep { [MethodImpl(MethodImplOptions.InternalCall), DispId(282)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(282)] set; }
+        [DispId(283)]
+        public virtual extern int BoldDaysIdleStepTime_ms { [MethodImpl(MethodImplOptions.InternalCall), DispId(283)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(283)] set; }
+        [DispId(100)]
+        public virtual extern int MonthDelta { [MethodImpl(MethodImplOptions.InternalCall), DispId(100)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(100)] set; }
+        [DispId(20)]
+        public virtual extern DatePickerSelection Selection { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; }
+        [DispId(34)]
+        public virtual extern DateTime FirstVisibleDay { [MethodImpl(MethodImplOptions.InternalCall), DispId(34)] get; }
+        [DispId(35)]
+        public virtual extern DateTime LastVisibleDay { [MethodImpl(MethodImplOptions.InternalCall), DispId(35)] get; }
+        [DispId(38)]
+        public virtual extern object Theme { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall), DispId(38)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern void EnsureVisible(DateTime Date);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x24)]
@@ -146,6 +205,20 @@ namespace XtremeCalendarControl
         public virtual extern void SetTheme([MarshalAs(UnmanagedType.IDispatch)] object Theme);
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        public virtual extern event _DDatePickerEvents_SelectionChangedEventHandler SelectionChanged;
+        public virtual extern event _DDatePickerEvents_DayMetricsEventHandler DayMetrics;
+        public virtual extern event _DDatePickerEvents_MonthChangedEventHandler MonthChanged;
+        public virtual extern event _DDatePickerEvents_MouseMoveEventHandler MouseMove;
+    }
+
+    [Guid("602CB160-23F2-4A5C-ACB7-FF7058B52F63"), CoClass(typeof(DatePickerClass)), ComImport]
+    public interface DatePicker : _DDatePicker, _DDatePickerEvents_Event
+    {
+    }
+
+    [Guid("6C3C1784-81FD-4353-AFC3-E162B9B68577"), TypeLibType((short) 4096), ComImport, InterfaceType((short) 2)]
+    public interface DatePickerDayMetrics
+    {
     }
 
     [Guid("488D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType((short) 4096), ComImport, InterfaceType((short) 2)]
@@ -214,5 +287,10 @@ namespace XtremeCalendarControl
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(15)]
         CalendarEvents RetrieveDayEvents(DateTime Day);
+    }
+
+    [Guid("402D42B4-4E72-468C-96A8-C05F96ED713A"), ComImport]
+    public interface CalendarResource : ICalendarResource
+    {
     }
 }

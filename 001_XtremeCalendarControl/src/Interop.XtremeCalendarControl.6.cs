@@ -28,6 +28,26 @@ namespace XtremeCalendarControl
     }
 
     /// <summary>
+    /// CalendarResources 
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("B9099044-4205-4F0A-B833-D49201DF2283")]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface CalendarResources : ICalendarResources
+    {
+    }
+
+    /// <summary>
+    /// CalendarResourceDescription 
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("0637FFD0-2E56-4003-B5F9-BB182B293292")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface CalendarResourceDescription
+    {
+    }
+
+    /// <summary>
     /// ICalendarResourcesManager 
     /// </summary>
     [System.Runtime.InteropServices.Guid("3C9328BE-8B53-48D1-9C49-E08359C478DC")]
@@ -335,6 +355,16 @@ namespace XtremeCalendarControl
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern ImageManagerIcon GetImage(int Command, int Width);
+    }
+
+    /// <summary>
+    /// ImageManagerIcons 
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("DCDB9842-AE6D-46A8-BC77-CEE7D5CE9ED7")]
+    [System.Runtime.InteropServices.CoClass(typeof(ImageManagerIconsClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface ImageManagerIcons : IImageManagerIcons
+    {
     }
 
     /// <summary>

@@ -186,6 +186,63 @@ namespace XtremeCalendarControl
         #endregion
     }
 
+    [ComEventInterface(typeof(_DCalendarControlEvents), typeof(_DCalendarControlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DCalendarControlEvents_Event
+    {
+        event _DCalendarControlEvents_DblClickEventHandler DblClick;
+        event _DCalendarControlEvents_MouseDownEventHandler MouseDown;
+        event _DCalendarControlEvents_MouseMoveEventHandler MouseMove;
+        event _DCalendarControlEvents_MouseUpEventHandler MouseUp;
+        event _DCalendarControlEvents_KeyDownEventHandler KeyDown;
+        event _DCalendarControlEvents_KeyDownVEventHandler KeyDownV;
+        event _DCalendarControlEvents_ViewChangedEventHandler ViewChanged;
+        event _DCalendarControlEvents_ContextMenuEventHandler ContextMenu;
+        event _DCalendarControlEvents_TimeScaleChangedEventHandler TimeScaleChanged;
+        event _DCalendarControlEvents_OptionsChangedEventHandler OptionsChanged;
+        event _DCalendarControlEvents_EventAddedEventHandler EventAdded;
+        event _DCalendarControlEvents_EventDeletedEventHandler EventDeleted;
+        event _DCalendarControlEvents_EventChangedEventHandler EventChanged;
+        event _DCalendarControlEvents_PatternAddedEventHandler PatternAdded;
+        event _DCalendarControlEvents_PatternDeletedEventHandler PatternDeleted;
+        event _DCalendarControlEvents_PatternChangedEventHandler PatternChanged;
+        event _DCalendarControlEvents_EventAddedExEventHandler EventAddedEx;
+        event _DCalendarControlEvents_EventDeletedExEventHandler EventDeletedEx;
+        event _DCalendarControlEvents_EventChangedExEventHandler EventChangedEx;
+        event _DCalendarControlEvents_IsEditOperationDisabledEventHandler IsEditOperationDisabled;
+        event _DCalendarControlEvents_IsEditOperationDisabledVEventHandler IsEditOperationDisabledV;
+        event _DCalendarControlEvents_BeforeEditOperationEventHandler BeforeEditOperation;
+        event _DCalendarControlEvents_BeforeEditOperationVEventHandler BeforeEditOperationV;
+        event _DCalendarControlEvents_SelectionChangedEventHandler SelectionChanged;
+        event _DCalendarControlEvents_OnRemindersEventHandler OnReminders;
+        event _DCalendarControlEvents_PrePopulateEventHandler PrePopulate;
+        event _DCalendarControlEvents_BeforeDrawDayViewCellEventHandler BeforeDrawDayViewCell;
+        event _DCalendarControlEvents_BeforeDrawThemeObjectEventHandler BeforeDrawThemeObject;
+        event _DCalendarControlEvents_GetItemTextEventHandler GetItemText;
+        event _DCalendarControlEvents_PrePopulateDayEventHandler PrePopulateDay;
+        event _DCalendarControlEvents_DoRetrieveDayEventsEventHandler DoRetrieveDayEvents;
+        event _DCalendarControlEvents_DoRemoveAllEventsEventHandler DoRemoveAllEvents;
+        event _DCalendarControlEvents_DoReadEventEventHandler DoReadEvent;
+        event _DCalendarControlEvents_DoReadEventVEventHandler DoReadEventV;
+        event _DCalendarControlEvents_DoReadRPatternEventHandler DoReadRPattern;
+        event _DCalendarControlEvents_DoReadRPatternVEventHandler DoReadRPatternV;
+        event _DCalendarControlEvents_DoCreateEventEventHandler DoCreateEvent;
+        event _DCalendarControlEvents_DoCreateEventVEventHandler DoCreateEventV;
+        event _DCalendarControlEvents_DoUpdateEventEventHandler DoUpdateEvent;
+        event _DCalendarControlEvents_DoUpdateEventVEventHandler DoUpdateEventV;
+        event _DCalendarControlEvents_DoDeleteEventEventHandler DoDeleteEvent;
+        event _DCalendarControlEvents_DoDeleteEventVEventHandler DoDeleteEventV;
+        event _DCalendarControlEvents_DoCreateRPatternEventHandler DoCreateRPattern;
+        event _DCalendarControlEvents_DoCreateRPatternVEventHandler DoCreateRPatternV;
+        event _DCalendarControlEvents_DoUpdateRPatternEventHandler DoUpdateRPattern;
+        event _DCalendarControlEvents_DoUpdateRPatternVEventHandler DoUpdateRPatternV;
+        event _DCalendarControlEvents_DoDeleteRPatternEventHandler DoDeleteRPattern;
+        event _DCalendarControlEvents_DoDeleteRPatternVEventHandler DoDeleteRPatternV;
+        event _DCalendarControlEvents_DoGetUpcomingEventsEventHandler DoGetUpcomingEvents;
+        event _DCalendarControlEvents_DoGetAllEventsRawEventHandler DoGetAllEventsRaw;
+    }
+
     [ComVisible(false)]
     public delegate void _DCalendarControlEvents_DblClickEventHandler();
 

@@ -5,6 +5,22 @@ namespace XtremeCalendarControl
   using System.Collections;
   
   [ComImport]
+  [Guid("DBDF3A86-63E7-4BE6-9D44-8D3478EE0240")]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]//4096
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]//2
+  public interface CalendarThemeOffice2007Header
+  {
+  }
+
+  [ComImport]
+  [Guid("79D1A7EB-41E1-4382-8271-A67B10B072E6")]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]//4096
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]//2
+  public interface CalendarThemeOffice2007EventFontsColors
+  {
+  }
+
+  [ComImport]
   [Guid("43901CF7-013B-44AF-AE69-74E2A0536CD9")]
   [TypeLibType(TypeLibTypeFlags.FDispatchable)]//4096
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]//2

@@ -1441,12 +1441,38 @@ namespace XtremeCalendarControl
 
         public void Dispose()
         {
-            // Runs Finalize on the calling thread without taking the provider's monitor, unlike
-            // the add_ and remove_ methods.
+            // Runs Finalize on the calling thread; it takes the provider's monitor like the add_
+            // and remove_ methods.
             this.Finalize();
-            // Tells the runtime not to finalize this object later, so the garbage collector does
-            // not run Finalize a second time after Dispose has already run it.
+            // Tells the runtime that nothing is left to finalize for this object.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed, each by its own cookie, and releases the
+        /// connection point, which leaves the provider as it was before its first add_ call. With
+        /// no connection point held there is nothing to undo.
+        /// </summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DCalendarControlEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         /// <summary>
@@ -3658,6 +3684,306 @@ namespace XtremeCalendarControl
             {
                 Monitor.Exit(this);
             }
+        }
+
+        event _DCalendarControlEvents_DblClickEventHandler _DCalendarControlEvents_Event.DblClick
+        {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event _DCalendarControlEvents_MouseDownEventHandler _DCalendarControlEvents_Event.MouseDown
+        {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event _DCalendarControlEvents_MouseMoveEventHandler _DCalendarControlEvents_Event.MouseMove
+        {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event _DCalendarControlEvents_MouseUpEventHandler _DCalendarControlEvents_Event.MouseUp
+        {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
+
+        event _DCalendarControlEvents_KeyDownEventHandler _DCalendarControlEvents_Event.KeyDown
+        {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event _DCalendarControlEvents_KeyDownVEventHandler _DCalendarControlEvents_Event.KeyDownV
+        {
+            add { this.add_KeyDownV(value); }
+            remove { this.remove_KeyDownV(value); }
+        }
+
+        event _DCalendarControlEvents_ViewChangedEventHandler _DCalendarControlEvents_Event.ViewChanged
+        {
+            add { this.add_ViewChanged(value); }
+            remove { this.remove_ViewChanged(value); }
+        }
+
+        event _DCalendarControlEvents_ContextMenuEventHandler _DCalendarControlEvents_Event.ContextMenu
+        {
+            add { this.add_ContextMenu(value); }
+            remove { this.remove_ContextMenu(value); }
+        }
+
+        event _DCalendarControlEvents_TimeScaleChangedEventHandler _DCalendarControlEvents_Event.TimeScaleChanged
+        {
+            add { this.add_TimeScaleChanged(value); }
+            remove { this.remove_TimeScaleChanged(value); }
+        }
+
+        event _DCalendarControlEvents_OptionsChangedEventHandler _DCalendarControlEvents_Event.OptionsChanged
+        {
+            add { this.add_OptionsChanged(value); }
+            remove { this.remove_OptionsChanged(value); }
+        }
+
+        event _DCalendarControlEvents_EventAddedEventHandler _DCalendarControlEvents_Event.EventAdded
+        {
+            add { this.add_EventAdded(value); }
+            remove { this.remove_EventAdded(value); }
+        }
+
+        event _DCalendarControlEvents_EventDeletedEventHandler _DCalendarControlEvents_Event.EventDeleted
+        {
+            add { this.add_EventDeleted(value); }
+            remove { this.remove_EventDeleted(value); }
+        }
+
+        event _DCalendarControlEvents_EventChangedEventHandler _DCalendarControlEvents_Event.EventChanged
+        {
+            add { this.add_EventChanged(value); }
+            remove { this.remove_EventChanged(value); }
+        }
+
+        event _DCalendarControlEvents_PatternAddedEventHandler _DCalendarControlEvents_Event.PatternAdded
+        {
+            add { this.add_PatternAdded(value); }
+            remove { this.remove_PatternAdded(value); }
+        }
+
+        event _DCalendarControlEvents_PatternDeletedEventHandler _DCalendarControlEvents_Event.PatternDeleted
+        {
+            add { this.add_PatternDeleted(value); }
+            remove { this.remove_PatternDeleted(value); }
+        }
+
+        event _DCalendarControlEvents_PatternChangedEventHandler _DCalendarControlEvents_Event.PatternChanged
+        {
+            add { this.add_PatternChanged(value); }
+            remove { this.remove_PatternChanged(value); }
+        }
+
+        event _DCalendarControlEvents_EventAddedExEventHandler _DCalendarControlEvents_Event.EventAddedEx
+        {
+            add { this.add_EventAddedEx(value); }
+            remove { this.remove_EventAddedEx(value); }
+        }
+
+        event _DCalendarControlEvents_EventDeletedExEventHandler _DCalendarControlEvents_Event.EventDeletedEx
+        {
+            add { this.add_EventDeletedEx(value); }
+            remove { this.remove_EventDeletedEx(value); }
+        }
+
+        event _DCalendarControlEvents_EventChangedExEventHandler _DCalendarControlEvents_Event.EventChangedEx
+        {
+            add { this.add_EventChangedEx(value); }
+            remove { this.remove_EventChangedEx(value); }
+        }
+
+        event _DCalendarControlEvents_IsEditOperationDisabledEventHandler _DCalendarControlEvents_Event.IsEditOperationDisabled
+        {
+            add { this.add_IsEditOperationDisabled(value); }
+            remove { this.remove_IsEditOperationDisabled(value); }
+        }
+
+        event _DCalendarControlEvents_IsEditOperationDisabledVEventHandler _DCalendarControlEvents_Event.IsEditOperationDisabledV
+        {
+            add { this.add_IsEditOperationDisabledV(value); }
+            remove { this.remove_IsEditOperationDisabledV(value); }
+        }
+
+        event _DCalendarControlEvents_BeforeEditOperationEventHandler _DCalendarControlEvents_Event.BeforeEditOperation
+        {
+            add { this.add_BeforeEditOperation(value); }
+            remove { this.remove_BeforeEditOperation(value); }
+        }
+
+        event _DCalendarControlEvents_BeforeEditOperationVEventHandler _DCalendarControlEvents_Event.BeforeEditOperationV
+        {
+            add { this.add_BeforeEditOperationV(value); }
+            remove { this.remove_BeforeEditOperationV(value); }
+        }
+
+        event _DCalendarControlEvents_SelectionChangedEventHandler _DCalendarControlEvents_Event.SelectionChanged
+        {
+            add { this.add_SelectionChanged(value); }
+            remove { this.remove_SelectionChanged(value); }
+        }
+
+        event _DCalendarControlEvents_OnRemindersEventHandler _DCalendarControlEvents_Event.OnReminders
+        {
+            add { this.add_OnReminders(value); }
+            remove { this.remove_OnReminders(value); }
+        }
+
+        event _DCalendarControlEvents_PrePopulateEventHandler _DCalendarControlEvents_Event.PrePopulate
+        {
+            add { this.add_PrePopulate(value); }
+            remove { this.remove_PrePopulate(value); }
+        }
+
+        event _DCalendarControlEvents_BeforeDrawDayViewCellEventHandler _DCalendarControlEvents_Event.BeforeDrawDayViewCell
+        {
+            add { this.add_BeforeDrawDayViewCell(value); }
+            remove { this.remove_BeforeDrawDayViewCell(value); }
+        }
+
+        event _DCalendarControlEvents_BeforeDrawThemeObjectEventHandler _DCalendarControlEvents_Event.BeforeDrawThemeObject
+        {
+            add { this.add_BeforeDrawThemeObject(value); }
+            remove { this.remove_BeforeDrawThemeObject(value); }
+        }
+
+        event _DCalendarControlEvents_GetItemTextEventHandler _DCalendarControlEvents_Event.GetItemText
+        {
+            add { this.add_GetItemText(value); }
+            remove { this.remove_GetItemText(value); }
+        }
+
+        event _DCalendarControlEvents_PrePopulateDayEventHandler _DCalendarControlEvents_Event.PrePopulateDay
+        {
+            add { this.add_PrePopulateDay(value); }
+            remove { this.remove_PrePopulateDay(value); }
+        }
+
+        event _DCalendarControlEvents_DoRetrieveDayEventsEventHandler _DCalendarControlEvents_Event.DoRetrieveDayEvents
+        {
+            add { this.add_DoRetrieveDayEvents(value); }
+            remove { this.remove_DoRetrieveDayEvents(value); }
+        }
+
+        event _DCalendarControlEvents_DoRemoveAllEventsEventHandler _DCalendarControlEvents_Event.DoRemoveAllEvents
+        {
+            add { this.add_DoRemoveAllEvents(value); }
+            remove { this.remove_DoRemoveAllEvents(value); }
+        }
+
+        event _DCalendarControlEvents_DoReadEventEventHandler _DCalendarControlEvents_Event.DoReadEvent
+        {
+            add { this.add_DoReadEvent(value); }
+            remove { this.remove_DoReadEvent(value); }
+        }
+
+        event _DCalendarControlEvents_DoReadEventVEventHandler _DCalendarControlEvents_Event.DoReadEventV
+        {
+            add { this.add_DoReadEventV(value); }
+            remove { this.remove_DoReadEventV(value); }
+        }
+
+        event _DCalendarControlEvents_DoReadRPatternEventHandler _DCalendarControlEvents_Event.DoReadRPattern
+        {
+            add { this.add_DoReadRPattern(value); }
+            remove { this.remove_DoReadRPattern(value); }
+        }
+
+        event _DCalendarControlEvents_DoReadRPatternVEventHandler _DCalendarControlEvents_Event.DoReadRPatternV
+        {
+            add { this.add_DoReadRPatternV(value); }
+            remove { this.remove_DoReadRPatternV(value); }
+        }
+
+        event _DCalendarControlEvents_DoCreateEventEventHandler _DCalendarControlEvents_Event.DoCreateEvent
+        {
+            add { this.add_DoCreateEvent(value); }
+            remove { this.remove_DoCreateEvent(value); }
+        }
+
+        event _DCalendarControlEvents_DoCreateEventVEventHandler _DCalendarControlEvents_Event.DoCreateEventV
+        {
+            add { this.add_DoCreateEventV(value); }
+            remove { this.remove_DoCreateEventV(value); }
+        }
+
+        event _DCalendarControlEvents_DoUpdateEventEventHandler _DCalendarControlEvents_Event.DoUpdateEvent
+        {
+            add { this.add_DoUpdateEvent(value); }
+            remove { this.remove_DoUpdateEvent(value); }
+        }
+
+        event _DCalendarControlEvents_DoUpdateEventVEventHandler _DCalendarControlEvents_Event.DoUpdateEventV
+        {
+            add { this.add_DoUpdateEventV(value); }
+            remove { this.remove_DoUpdateEventV(value); }
+        }
+
+        event _DCalendarControlEvents_DoDeleteEventEventHandler _DCalendarControlEvents_Event.DoDeleteEvent
+        {
+            add { this.add_DoDeleteEvent(value); }
+            remove { this.remove_DoDeleteEvent(value); }
+        }
+
+        event _DCalendarControlEvents_DoDeleteEventVEventHandler _DCalendarControlEvents_Event.DoDeleteEventV
+        {
+            add { this.add_DoDeleteEventV(value); }
+            remove { this.remove_DoDeleteEventV(value); }
+        }
+
+        event _DCalendarControlEvents_DoCreateRPatternEventHandler _DCalendarControlEvents_Event.DoCreateRPattern
+        {
+            add { this.add_DoCreateRPattern(value); }
+            remove { this.remove_DoCreateRPattern(value); }
+        }
+
+        event _DCalendarControlEvents_DoCreateRPatternVEventHandler _DCalendarControlEvents_Event.DoCreateRPatternV
+        {
+            add { this.add_DoCreateRPatternV(value); }
+            remove { this.remove_DoCreateRPatternV(value); }
+        }
+
+        event _DCalendarControlEvents_DoUpdateRPatternEventHandler _DCalendarControlEvents_Event.DoUpdateRPattern
+        {
+            add { this.add_DoUpdateRPattern(value); }
+            remove { this.remove_DoUpdateRPattern(value); }
+        }
+
+        event _DCalendarControlEvents_DoUpdateRPatternVEventHandler _DCalendarControlEvents_Event.DoUpdateRPatternV
+        {
+            add { this.add_DoUpdateRPatternV(value); }
+            remove { this.remove_DoUpdateRPatternV(value); }
+        }
+
+        event _DCalendarControlEvents_DoDeleteRPatternEventHandler _DCalendarControlEvents_Event.DoDeleteRPattern
+        {
+            add { this.add_DoDeleteRPattern(value); }
+            remove { this.remove_DoDeleteRPattern(value); }
+        }
+
+        event _DCalendarControlEvents_DoDeleteRPatternVEventHandler _DCalendarControlEvents_Event.DoDeleteRPatternV
+        {
+            add { this.add_DoDeleteRPatternV(value); }
+            remove { this.remove_DoDeleteRPatternV(value); }
+        }
+
+        event _DCalendarControlEvents_DoGetUpcomingEventsEventHandler _DCalendarControlEvents_Event.DoGetUpcomingEvents
+        {
+            add { this.add_DoGetUpcomingEvents(value); }
+            remove { this.remove_DoGetUpcomingEvents(value); }
+        }
+
+        event _DCalendarControlEvents_DoGetAllEventsRawEventHandler _DCalendarControlEvents_Event.DoGetAllEventsRaw
+        {
+            add { this.add_DoGetAllEventsRaw(value); }
+            remove { this.remove_DoGetAllEventsRaw(value); }
         }
     }
 }
