@@ -25,6 +25,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_MouseDownEventHandler(object sender, _DCalendarControlEvents_MouseDownEvent e);
+    
     public class _DCalendarControlEvents_MouseMoveEvent
     {
         public  short button;
@@ -40,6 +42,8 @@ namespace AxXtremeCalendarControl
             this.y = y;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_MouseMoveEventHandler(object sender, _DCalendarControlEvents_MouseMoveEvent e);
     
     public class _DCalendarControlEvents_MouseUpEvent
     {
@@ -57,6 +61,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_MouseUpEventHandler(object sender, _DCalendarControlEvents_MouseUpEvent e);
+    
     public class _DCalendarControlEvents_KeyDownEvent
     {
         public  short keyCode;
@@ -68,6 +74,8 @@ namespace AxXtremeCalendarControl
             this.shift = shift;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_KeyDownEventHandler(object sender, _DCalendarControlEvents_KeyDownEvent e);
     
     public class _DCalendarControlEvents_KeyDownVEvent
     {
@@ -81,6 +89,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_KeyDownVEventHandler(object sender, _DCalendarControlEvents_KeyDownVEvent e);
+    
     public class _DCalendarControlEvents_ContextMenuEvent
     {
         public  int x;
@@ -93,6 +103,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_ContextMenuEventHandler(object sender, _DCalendarControlEvents_ContextMenuEvent e);
+    
     public class _DCalendarControlEvents_OptionsChangedEvent
     {
         public  int viewType;
@@ -102,6 +114,8 @@ namespace AxXtremeCalendarControl
             this.viewType = viewType;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_OptionsChangedEventHandler(object sender, _DCalendarControlEvents_OptionsChangedEvent e);
     
     public class _DCalendarControlEvents_EventAddedEvent
     {
@@ -113,6 +127,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_EventAddedEventHandler(object sender, _DCalendarControlEvents_EventAddedEvent e);
+    
     public class _DCalendarControlEvents_EventDeletedEvent
     {
         public  int eventID;
@@ -122,6 +138,8 @@ namespace AxXtremeCalendarControl
             this.eventID = eventID;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_EventDeletedEventHandler(object sender, _DCalendarControlEvents_EventDeletedEvent e);
     
     public class _DCalendarControlEvents_EventChangedEvent
     {
@@ -133,6 +151,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_EventChangedEventHandler(object sender, _DCalendarControlEvents_EventChangedEvent e);
+    
     public class _DCalendarControlEvents_PatternAddedEvent
     {
         public  int patternID;
@@ -142,6 +162,8 @@ namespace AxXtremeCalendarControl
             this.patternID = patternID;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_PatternAddedEventHandler(object sender, _DCalendarControlEvents_PatternAddedEvent e);
     
     public class _DCalendarControlEvents_PatternDeletedEvent
     {
@@ -153,6 +175,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_PatternDeletedEventHandler(object sender, _DCalendarControlEvents_PatternDeletedEvent e);
+    
     public class _DCalendarControlEvents_PatternChangedEvent
     {
         public  int patternID;
@@ -162,6 +186,8 @@ namespace AxXtremeCalendarControl
             this.patternID = patternID;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_PatternChangedEventHandler(object sender, _DCalendarControlEvents_PatternChangedEvent e);
     
     public class _DCalendarControlEvents_EventAddedExEvent
     {
@@ -173,6 +199,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_EventAddedExEventHandler(object sender, _DCalendarControlEvents_EventAddedExEvent e);
+    
     public class _DCalendarControlEvents_EventDeletedExEvent
     {
         public  XtremeCalendarControl.CalendarEvent pEvent;
@@ -183,6 +211,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_EventDeletedExEventHandler(object sender, _DCalendarControlEvents_EventDeletedExEvent e);
+    
     public class _DCalendarControlEvents_EventChangedExEvent
     {
         public  XtremeCalendarControl.CalendarEvent pEvent;
@@ -192,6 +222,8 @@ namespace AxXtremeCalendarControl
             this.pEvent = pEvent;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_EventChangedExEventHandler(object sender, _DCalendarControlEvents_EventChangedExEvent e);
     
     public class _DCalendarControlEvents_IsEditOperationDisabledEvent
     {
@@ -205,6 +237,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_IsEditOperationDisabledEventHandler(object sender, _DCalendarControlEvents_IsEditOperationDisabledEvent e);
+    
     public class _DCalendarControlEvents_IsEditOperationDisabledVEvent
     {
         public  XtremeCalendarControl.CalendarEditOperationParameters opParams;
@@ -216,6 +250,8 @@ namespace AxXtremeCalendarControl
             this.disableOperation = disableOperation;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_IsEditOperationDisabledVEventHandler(object sender, _DCalendarControlEvents_IsEditOperationDisabledVEvent e);
     
     public class _DCalendarControlEvents_BeforeEditOperationEvent
     {
@@ -229,6 +265,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_BeforeEditOperationEventHandler(object sender, _DCalendarControlEvents_BeforeEditOperationEvent e);
+    
     public class _DCalendarControlEvents_BeforeEditOperationVEvent
     {
         public  XtremeCalendarControl.CalendarEditOperationParameters opParams;
@@ -241,6 +279,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_BeforeEditOperationVEventHandler(object sender, _DCalendarControlEvents_BeforeEditOperationVEvent e);
+    
     public class _DCalendarControlEvents_SelectionChangedEvent
     {
         public  XtremeCalendarControl.CalendarSelectionChanged selType;
@@ -250,6 +290,8 @@ namespace AxXtremeCalendarControl
             this.selType = selType;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_SelectionChangedEventHandler(object sender, _DCalendarControlEvents_SelectionChangedEvent e);
     
     public class _DCalendarControlEvents_OnRemindersEvent
     {
@@ -263,6 +305,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_OnRemindersEventHandler(object sender, _DCalendarControlEvents_OnRemindersEvent e);
+    
     public class _DCalendarControlEvents_PrePopulateEvent
     {
         public  XtremeCalendarControl.CalendarViewGroup viewGroup;
@@ -275,6 +319,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_PrePopulateEventHandler(object sender, _DCalendarControlEvents_PrePopulateEvent e);
+    
     public class _DCalendarControlEvents_BeforeDrawDayViewCellEvent
     {
         public  XtremeCalendarControl.CalendarDayViewCellParams cellParams;
@@ -284,6 +330,8 @@ namespace AxXtremeCalendarControl
             this.cellParams = cellParams;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_BeforeDrawDayViewCellEventHandler(object sender, _DCalendarControlEvents_BeforeDrawDayViewCellEvent e);
     
     public class _DCalendarControlEvents_BeforeDrawThemeObjectEvent
     {
@@ -297,6 +345,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_BeforeDrawThemeObjectEventHandler(object sender, _DCalendarControlEvents_BeforeDrawThemeObjectEvent e);
+    
     public class _DCalendarControlEvents_GetItemTextEvent
     {
         public  XtremeCalendarControl.CalendarGetItemTextParams itemParams;
@@ -307,6 +357,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_GetItemTextEventHandler(object sender, _DCalendarControlEvents_GetItemTextEvent e);
+    
     public class _DCalendarControlEvents_PrePopulateDayEvent
     {
         public  XtremeCalendarControl.CalendarViewDay viewDay;
@@ -316,6 +368,8 @@ namespace AxXtremeCalendarControl
             this.viewDay = viewDay;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_PrePopulateDayEventHandler(object sender, _DCalendarControlEvents_PrePopulateDayEvent e);
     
     public class _DCalendarControlEvents_DoRetrieveDayEventsEvent
     {
@@ -329,6 +383,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoRetrieveDayEventsEventHandler(object sender, _DCalendarControlEvents_DoRetrieveDayEventsEvent e);
+    
     public class _DCalendarControlEvents_DoReadEventEvent
     {
         public  int eventID;
@@ -340,6 +396,8 @@ namespace AxXtremeCalendarControl
             this.pEvent = pEvent;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoReadEventEventHandler(object sender, _DCalendarControlEvents_DoReadEventEvent e);
     
     public class _DCalendarControlEvents_DoReadEventVEvent
     {
@@ -353,6 +411,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoReadEventVEventHandler(object sender, _DCalendarControlEvents_DoReadEventVEvent e);
+    
     public class _DCalendarControlEvents_DoReadRPatternEvent
     {
         public  int patternID;
@@ -365,6 +425,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoReadRPatternEventHandler(object sender, _DCalendarControlEvents_DoReadRPatternEvent e);
+    
     public class _DCalendarControlEvents_DoReadRPatternVEvent
     {
         public  int patternID;
@@ -376,6 +438,8 @@ namespace AxXtremeCalendarControl
             this.pPattern = pPattern;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoReadRPatternVEventHandler(object sender, _DCalendarControlEvents_DoReadRPatternVEvent e);
     
     public class _DCalendarControlEvents_DoCreateEventEvent
     {
@@ -391,6 +455,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoCreateEventEventHandler(object sender, _DCalendarControlEvents_DoCreateEventEvent e);
+    
     public class _DCalendarControlEvents_DoCreateEventVEvent
     {
         public  XtremeCalendarControl.CalendarEvent pEvent;
@@ -405,6 +471,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoCreateEventVEventHandler(object sender, _DCalendarControlEvents_DoCreateEventVEvent e);
+    
     public class _DCalendarControlEvents_DoUpdateEventEvent
     {
         public  XtremeCalendarControl.CalendarEvent pEvent;
@@ -416,6 +484,8 @@ namespace AxXtremeCalendarControl
             this.bResult = bResult;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoUpdateEventEventHandler(object sender, _DCalendarControlEvents_DoUpdateEventEvent e);
     
     public class _DCalendarControlEvents_DoUpdateEventVEvent
     {
@@ -429,6 +499,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoUpdateEventVEventHandler(object sender, _DCalendarControlEvents_DoUpdateEventVEvent e);
+    
     public class _DCalendarControlEvents_DoDeleteEventEvent
     {
         public  XtremeCalendarControl.CalendarEvent pEvent;
@@ -441,6 +513,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoDeleteEventEventHandler(object sender, _DCalendarControlEvents_DoDeleteEventEvent e);
+    
     public class _DCalendarControlEvents_DoDeleteEventVEvent
     {
         public  XtremeCalendarControl.CalendarEvent pEvent;
@@ -452,6 +526,8 @@ namespace AxXtremeCalendarControl
             this.bResult = bResult;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoDeleteEventVEventHandler(object sender, _DCalendarControlEvents_DoDeleteEventVEvent e);
     
     public class _DCalendarControlEvents_DoCreateRPatternEvent
     {
@@ -467,6 +543,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoCreateRPatternEventHandler(object sender, _DCalendarControlEvents_DoCreateRPatternEvent e);
+    
     public class _DCalendarControlEvents_DoCreateRPatternVEvent
     {
         public  XtremeCalendarControl.CalendarRecurrencePattern pPattern;
@@ -481,6 +559,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoCreateRPatternVEventHandler(object sender, _DCalendarControlEvents_DoCreateRPatternVEvent e);
+    
     public class _DCalendarControlEvents_DoUpdateRPatternEvent
     {
         public  XtremeCalendarControl.CalendarRecurrencePattern pPattern;
@@ -492,6 +572,8 @@ namespace AxXtremeCalendarControl
             this.bResult = bResult;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoUpdateRPatternEventHandler(object sender, _DCalendarControlEvents_DoUpdateRPatternEvent e);
     
     public class _DCalendarControlEvents_DoUpdateRPatternVEvent
     {
@@ -505,6 +587,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoUpdateRPatternVEventHandler(object sender, _DCalendarControlEvents_DoUpdateRPatternVEvent e);
+    
     public class _DCalendarControlEvents_DoDeleteRPatternEvent
     {
         public  XtremeCalendarControl.CalendarRecurrencePattern pPattern;
@@ -517,6 +601,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoDeleteRPatternEventHandler(object sender, _DCalendarControlEvents_DoDeleteRPatternEvent e);
+    
     public class _DCalendarControlEvents_DoDeleteRPatternVEvent
     {
         public  XtremeCalendarControl.CalendarRecurrencePattern pPattern;
@@ -528,6 +614,8 @@ namespace AxXtremeCalendarControl
             this.bResult = bResult;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoDeleteRPatternVEventHandler(object sender, _DCalendarControlEvents_DoDeleteRPatternVEvent e);
     
     public class _DCalendarControlEvents_DoGetUpcomingEventsEvent
     {
@@ -543,6 +631,8 @@ namespace AxXtremeCalendarControl
         }
     }
     
+    public delegate void _DCalendarControlEvents_DoGetUpcomingEventsEventHandler(object sender, _DCalendarControlEvents_DoGetUpcomingEventsEvent e);
+    
     public class _DCalendarControlEvents_DoGetAllEventsRawEvent
     {
         public  XtremeCalendarControl.CalendarEvents events;
@@ -552,6 +642,8 @@ namespace AxXtremeCalendarControl
             this.events = events;
         }
     }
+    
+    public delegate void _DCalendarControlEvents_DoGetAllEventsRawEventHandler(object sender, _DCalendarControlEvents_DoGetAllEventsRawEvent e);
     
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxCalendarControlEventMulticaster : XtremeCalendarControl._DCalendarControlEvents

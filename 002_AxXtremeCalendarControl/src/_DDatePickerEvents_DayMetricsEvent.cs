@@ -19,4 +19,6 @@ namespace AxXtremeCalendarControl
             this.metrics = metrics;
         }
     }
+    
+    public delegate void _DDatePickerEvents_DayMetricsEventHandler(object sender, _DDatePickerEvents_DayMetricsEvent e);
 }

@@ -22,4 +22,6 @@ namespace AxXtremeCalendarControl
             this.y = y;
         }
     }
+    
+    public delegate void _DDatePickerEvents_MouseMoveEventHandler(object sender, _DDatePickerEvents_MouseMoveEvent e);
 }
