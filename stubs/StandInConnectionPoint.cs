@@ -23,7 +23,7 @@ namespace XtremeCalendarControl.Stubs
             this.iid = iid;
         }
 
-        /// <summary>The sinks advised now, in the order of their cookies.</summary>
+        /// <summary>The sinks advised now.</summary>
         public List<object> Sinks
         {
             get { return new List<object>(this.sinks.Values); }
