@@ -24,7 +24,7 @@ namespace XtremeCalendarControl
 		xtpCalendarHitTestUnknown = 0,
 		xtpCalendarHitTestDayArea = 1,
 		xtpCalendarHitTestDayHeader = 2,
-		xtpCalendarHitTestGroupArea = 1,
+		xtpCalendarHitTestGroupArea = 4,
 		xtpCalendarHitTestGroupHeader = 8,
 		xtpCalendarHitTestDay_Mask = 15, // 0xF
 		xtpCalendarHitTestEventDragArea = 16, // 0x10
