@@ -7,7 +7,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("1FED5027-B4A5-492F-ADA0-56E1B0772A53")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("1FED5027-B4A5-492F-ADA0-56E1B0772A53")]
     public interface CalendarView
     {
         [DispId(50)]
@@ -66,7 +66,7 @@ namespace XtremeCalendarControl
         void SelectViewEvent([MarshalAs(UnmanagedType.Interface)] CalendarViewEvent ViewEvent, bool Select);
         [DispId(0x83), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetMultipleResources([MarshalAs(UnmanagedType.Interface)] CalendarResources MultipleResources);
-        [DispId(0x63), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(0x63), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetSelection(DateTime Begin, DateTime End, bool AllDay);
         [DispId(0x66), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ShowDay(DateTime Day, [In] bool Select = true);
@@ -84,9 +84,9 @@ namespace XtremeCalendarControl
         [DispId(0x97), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CalendarHitTestInfo HitTestEx([ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
-        [TypeLibFunc((short) 0x40), DispId(0x64), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x64), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool GetSelection(ref DateTime Begin, ref DateTime End, ref bool AllDay);
-        [TypeLibFunc((short) 0x40), DispId(150), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(150), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool GetSelectionV([MarshalAs(UnmanagedType.Struct)] out object Begin, [MarshalAs(UnmanagedType.Struct)] out object End, [MarshalAs(UnmanagedType.Struct)] out object AllDay);
     }
 }

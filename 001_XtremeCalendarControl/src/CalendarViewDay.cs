@@ -7,7 +7,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("CFED5027-B4A5-492F-ADA0-56E1B0772A53"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("CFED5027-B4A5-492F-ADA0-56E1B0772A53"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface CalendarViewDay
     {
         [DispId(2)]
@@ -20,10 +20,10 @@ namespace XtremeCalendarControl
         CalendarResources MultipleResources { [return: MarshalAs(UnmanagedType.Interface)] [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
 
         [DispId(0), IndexerName("ViewEvents")]
-        CalendarViewEvent this[int nIndex] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] get; }
+        CalendarViewEvent this[int nIndex] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)] get; }
 
         [DispId(3)]
-        int ViewEventsCount { [DispId(3), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
+        int ViewEventsCount { [DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
 
         [DispId(1)]
         DateTime Date { [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }

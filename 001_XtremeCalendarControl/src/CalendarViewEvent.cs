@@ -8,7 +8,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, DefaultMember("Event"), InterfaceType((short) 2), Guid("BFED5027-B4A5-492F-ADA0-56E1B0772A53"), TypeLibType((short) 0x1000)]
+    [ComImport, DefaultMember("Event"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("BFED5027-B4A5-492F-ADA0-56E1B0772A53"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface CalendarViewEvent
     {
         [DispId(4)]
@@ -18,7 +18,7 @@ namespace XtremeCalendarControl
         CalendarEvent Event { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
 
         [DispId(2)]
-        CalendarViewDay ViewDay { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(2)] get; }
+        CalendarViewDay ViewDay { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)] get; }
 
         [DispId(3)]
         CalendarViewGroup ViewGroup { [return: MarshalAs(UnmanagedType.Interface)] [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }

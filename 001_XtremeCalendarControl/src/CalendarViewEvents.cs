@@ -8,7 +8,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("550AF03D-69D9-4B45-A487-4F74FC46CC65")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("550AF03D-69D9-4B45-A487-4F74FC46CC65")]
     public interface CalendarViewEvents : IEnumerable
     {
         [DispId(1)]

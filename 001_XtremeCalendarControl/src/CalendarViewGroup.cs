@@ -7,7 +7,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, InterfaceType((short) 2), Guid("0040C353-778B-4AF6-B920-AE789712CF73"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0040C353-778B-4AF6-B920-AE789712CF73"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface CalendarViewGroup
     {
         [DispId(12)]

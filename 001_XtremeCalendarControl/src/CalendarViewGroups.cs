@@ -8,7 +8,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("B83BA6E7-E33A-4622-9519-65CA98D4B570")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("B83BA6E7-E33A-4622-9519-65CA98D4B570")]
     public interface CalendarViewGroups : IEnumerable
     {
         [DispId(0)]

@@ -7,7 +7,7 @@ namespace XtremeCalendarControl
     using System.Runtime.InteropServices.CustomMarshalers;
     using System.Security;
 
-    [ComImport, Guid("A9173695-CFC8-4EA9-8E6E-FFC19A437A44"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("A9173695-CFC8-4EA9-8E6E-FFC19A437A44"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface CalendarViewSelection
     {
         [DispId(2)]

@@ -2,7 +2,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarScheduleIDs </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("94D18C9C-1151-42EF-87EF-BF37E2A19483")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -44,7 +44,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarSchedule </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("3AC42FFE-958B-4746-8ED6-D655AF53E10A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -52,7 +52,7 @@ namespace XtremeCalendarControl {
     }
     
     /// <summary>Dispatch interface CalendarSchedules </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("BE419201-6EDB-4518-A246-48AC5E69FB7E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -113,7 +113,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarSystemTime </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("CAB5ADA8-591D-4490-9AA3-BB3EDC274E29")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -212,7 +212,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeColorGradient </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("98E888E7-7F0C-4407-A1D6-A7BD96562973")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -262,7 +262,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeDayViewAllDayEvents </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("1716217C-A508-4A9B-A42A-8528EA750D69")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -309,7 +309,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeDayViewCell </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("D118E0A8-D4A5-4342-9A55-95933CACA167")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -336,7 +336,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeDayViewCellColors </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E79EB3C2-6509-4EDE-BED9-2D747C4835DB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -395,7 +395,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeDayViewCellParams </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E6A053E0-9F9C-4463-B2A1-D7DD9CABA6C7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -442,7 +442,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeFontColor </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("B1C0746A-801C-47DF-9CA9-8B0C692ACABA")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -450,7 +450,7 @@ namespace XtremeCalendarControl {
     }
     
     /// <summary>Dispatch interface CalendarThemeFormulaMulDivC </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("2F5C5268-BCF4-4F00-9ED6-DB439DCEC5E1")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -458,7 +458,7 @@ namespace XtremeCalendarControl {
     }
     
     /// <summary>Dispatch interface CalendarThemeDayViewTimeScale </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("0635A994-5D51-47C0-ABFA-EBDDBEBCCF02")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -564,7 +564,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeDayViewTimeScaleCellParams </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("13761B20-8738-47C8-B5C6-33446B747524")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -603,7 +603,7 @@ namespace XtremeCalendarControl {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     /// <summary>Dispatch interface CalendarThemeEventIconsToDraw </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("3BCFBDE9-6E70-464B-A43F-A59A6B5896CA")]
     [System.Runtime.InteropServices.ComImportAttribute()]

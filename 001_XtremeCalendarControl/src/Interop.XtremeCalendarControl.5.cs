@@ -4,7 +4,7 @@ namespace XtremeCalendarControl
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 4096), Guid("3FED5027-B4A5-492F-ADA0-56E1B0772A53"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3FED5027-B4A5-492F-ADA0-56E1B0772A53"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface CalendarWeekView
     {
         [DispId(50)]
@@ -51,11 +51,11 @@ namespace XtremeCalendarControl
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(98)]
         void ResetSelection();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(99)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(99)]
         void SetSelection(DateTime Begin, DateTime End, bool AllDay);
-        [DispId(100), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(100), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool GetSelection(ref DateTime Begin, ref DateTime End, ref bool AllDay);
-        [DispId(150), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(150), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool GetSelectionV([Out, MarshalAs(UnmanagedType.Struct)] out object Begin, [Out, MarshalAs(UnmanagedType.Struct)] out object End, [Out, MarshalAs(UnmanagedType.Struct)] out object AllDay);
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(101)]
@@ -179,7 +179,7 @@ namespace XtremeCalendarControl
         public virtual extern void RedrawControl();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x15)]
         public virtual extern void GetMinReqRect(ref int Width, ref int Height, int Row, int Column);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x47), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x47), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void GetMinReqRectV([Out, MarshalAs(UnmanagedType.Struct)] out object Width, [Out, MarshalAs(UnmanagedType.Struct)] out object Height, int Row, int Column);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x16)]
         public virtual extern void AttachToCalendar([MarshalAs(UnmanagedType.Interface)] CalendarControl Calendar);
@@ -216,12 +216,12 @@ namespace XtremeCalendarControl
     {
     }
 
-    [Guid("6C3C1784-81FD-4353-AFC3-E162B9B68577"), TypeLibType((short) 4096), ComImport, InterfaceType((short) 2)]
+    [Guid("6C3C1784-81FD-4353-AFC3-E162B9B68577"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DatePickerDayMetrics
     {
     }
 
-    [Guid("488D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType((short) 4096), ComImport, InterfaceType((short) 2)]
+    [Guid("488D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DatePickerSelection
     {
         [DispId(1)]
@@ -234,7 +234,7 @@ namespace XtremeCalendarControl
         int BlocksCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x67)] get; }
     }
 
-    [InterfaceType((short) 2), Guid("588D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType((short) 4096), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("588D8E12-009E-46BE-B9CC-8713882F333A"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface DatePickerSelectionBlock
     {
         [DispId(1)]
@@ -244,7 +244,7 @@ namespace XtremeCalendarControl
         DateTime DateEnd { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] get; }
     }
 
-    [Guid("177277D3-8321-47CF-8D31-056003BE0B38"), TypeLibType((short) 4112), ComImport, InterfaceType((short) 2)]
+    [Guid("177277D3-8321-47CF-8D31-056003BE0B38"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICalendarGlobalSettings
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -252,7 +252,7 @@ namespace XtremeCalendarControl
         PropExchange CreatePropExchange();
     }
 
-    [TypeLibType((short) 4096), Guid("6EE6BE00-F757-4417-9D32-805F9E6125DE"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("6EE6BE00-F757-4417-9D32-805F9E6125DE"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICalendarDialogs
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(10)]
@@ -273,7 +273,7 @@ namespace XtremeCalendarControl
         void CloseRemindersWindow();
     }
 
-    [TypeLibType((short) 4096), Guid("402D42B4-4E72-468C-96A8-C05F96ED713A"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("402D42B4-4E72-468C-96A8-C05F96ED713A"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ICalendarResource
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(12)]

@@ -83,7 +83,7 @@ namespace XtremeCalendarControl
     [ComVisible(false)]
     public delegate void _DCalendarControlEvents_ViewChangedEventHandler();
 
-    [ComImport, Guid("602CB160-23F2-4A5C-ACB7-FF7058B52F63"), TypeLibType(((short)(0x1010))), InterfaceType(((short)(2)))]
+    [ComImport, Guid("602CB160-23F2-4A5C-ACB7-FF7058B52F63"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DDatePicker
     {
         [DispId(-515)]
@@ -185,7 +185,7 @@ namespace XtremeCalendarControl
         [DispId(21)]
         void GetMinReqRect(ref int Width, ref int Height, int Row, int Column);
         
-        [DispId(71), TypeLibFunc(((short)(0x40)))]
+        [DispId(71), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetMinReqRectV([MarshalAs(UnmanagedType.Struct)] out object Width, [MarshalAs(UnmanagedType.Struct)] out object Height, int Row, int Column);
         
         [DispId(22)]
@@ -225,7 +225,7 @@ namespace XtremeCalendarControl
         void AboutBox();
     }
     
-    [ComImport, Guid("CC0BA502-896D-4B48-AB33-0DDE41815A1B"), TypeLibType(((short)(4096))), InterfaceType(((short)(2)))]
+    [ComImport, Guid("CC0BA502-896D-4B48-AB33-0DDE41815A1B"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DDatePickerEvents
     {
         [DispId(1)]
@@ -241,7 +241,7 @@ namespace XtremeCalendarControl
         void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     }
     
-    [ComEventInterface(typeof(_DDatePickerEvents), typeof(_DDatePickerEvents_EventProvider)), TypeLibType(((short)(16))), ComVisible(false)]
+    [ComEventInterface(typeof(_DDatePickerEvents), typeof(_DDatePickerEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DDatePickerEvents_Event
     {
         event _DDatePickerEvents_SelectionChangedEventHandler SelectionChanged;

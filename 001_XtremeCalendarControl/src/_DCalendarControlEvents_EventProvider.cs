@@ -54,7 +54,7 @@ namespace XtremeCalendarControl
             // m_ConnectionPoint null and propagates out of the calling add_ method after its
             // finally block releases the lock, so the next add_ call simply tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // The list is created only after the lookup has succeeded, so a failed lookup leaves
             // the previous list reference untouched.
             this.m_aEventSinkHelpers = new ArrayList();
