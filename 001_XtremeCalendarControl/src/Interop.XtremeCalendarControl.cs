@@ -19,42 +19,42 @@ namespace XtremeCalendarControl
 
 		public _DCalendarControlEvents_MouseDownEventHandler m_MouseDownDelegate;
 
-		public void MouseDown(System.Int16 a, System.Int16 b, int c, int d)
+		public void MouseDown(System.Int16 Button, System.Int16 Shift, int x, int y)
 		{
 			if (m_MouseDownDelegate != null)
-				m_MouseDownDelegate(a, b, c, d);
+				m_MouseDownDelegate(Button, Shift, x, y);
 		}
 
 		public _DCalendarControlEvents_MouseMoveEventHandler m_MouseMoveDelegate;
 
-		public void MouseMove(System.Int16 a, System.Int16 b, int c, int d)
+		public void MouseMove(System.Int16 Button, System.Int16 Shift, int x, int y)
 		{
 			if (m_MouseMoveDelegate != null)
-				m_MouseMoveDelegate(a, b, c, d);
+				m_MouseMoveDelegate(Button, Shift, x, y);
 		}
 
 		public _DCalendarControlEvents_MouseUpEventHandler m_MouseUpDelegate;
 
-		public void MouseUp(System.Int16 a, System.Int16 b, int c, int d)
+		public void MouseUp(System.Int16 Button, System.Int16 Shift, int x, int y)
 		{
 			if (m_MouseUpDelegate != null)
-				m_MouseUpDelegate(a, b, c, d);
+				m_MouseUpDelegate(Button, Shift, x, y);
 		}
 
 		public _DCalendarControlEvents_KeyDownEventHandler m_KeyDownDelegate;
 
-		public void KeyDown(ref System.Int16 a, System.Int16 b)
+		public void KeyDown(ref System.Int16 KeyCode, System.Int16 Shift)
 		{
 			if (m_KeyDownDelegate != null)
-				m_KeyDownDelegate(ref a, b);
+				m_KeyDownDelegate(ref KeyCode, Shift);
 		}
 
 		public _DCalendarControlEvents_KeyDownVEventHandler m_KeyDownVDelegate;
 
-		public void KeyDownV(ref System.Object a, System.Int16 b)
+		public void KeyDownV(ref System.Object KeyCode, System.Int16 Shift)
 		{
 			if (m_KeyDownVDelegate != null)
-				m_KeyDownVDelegate(ref a, b);
+				m_KeyDownVDelegate(ref KeyCode, Shift);
 		}
 
 		public _DCalendarControlEvents_ViewChangedEventHandler m_ViewChangedDelegate;
@@ -67,10 +67,10 @@ namespace XtremeCalendarControl
 
 		public _DCalendarControlEvents_ContextMenuEventHandler m_ContextMenuDelegate;
 
-		public void ContextMenu(int a, int b)
+		public void ContextMenu(int x, int y)
 		{
 			if (m_ContextMenuDelegate != null)
-				m_ContextMenuDelegate(a, b);
+				m_ContextMenuDelegate(x, y);
 		}
 
 		public _DCalendarControlEvents_TimeScaleChangedEventHandler m_TimeScaleChangedDelegate;
@@ -83,178 +83,178 @@ namespace XtremeCalendarControl
 
 		public _DCalendarControlEvents_OptionsChangedEventHandler m_OptionsChangedDelegate;
 
-		public void OptionsChanged(int a)
+		public void OptionsChanged(int ViewType)
 		{
 			if (m_OptionsChangedDelegate != null)
-				m_OptionsChangedDelegate(a);
+				m_OptionsChangedDelegate(ViewType);
 		}
 
 		public _DCalendarControlEvents_EventAddedEventHandler m_EventAddedDelegate;
 
-		public void EventAdded(int a)
+		public void EventAdded(int EventID)
 		{
 			if (m_EventAddedDelegate != null)
-				m_EventAddedDelegate(a);
+				m_EventAddedDelegate(EventID);
 		}
 
 		public _DCalendarControlEvents_EventDeletedEventHandler m_EventDeletedDelegate;
 
-		public void EventDeleted(int a)
+		public void EventDeleted(int EventID)
 		{
 			if (m_EventDeletedDelegate != null)
-				m_EventDeletedDelegate(a);
+				m_EventDeletedDelegate(EventID);
 		}
 
 		public _DCalendarControlEvents_EventChangedEventHandler m_EventChangedDelegate;
 
-		public void EventChanged(int a)
+		public void EventChanged(int EventID)
 		{
 			if (m_EventChangedDelegate != null)
-				m_EventChangedDelegate(a);
+				m_EventChangedDelegate(EventID);
 		}
 
 		public _DCalendarControlEvents_PatternAddedEventHandler m_PatternAddedDelegate;
 
-		public void PatternAdded(int a)
+		public void PatternAdded(int PatternID)
 		{
 			if (m_PatternAddedDelegate != null)
-				m_PatternAddedDelegate(a);
+				m_PatternAddedDelegate(PatternID);
 		}
 
 		public _DCalendarControlEvents_PatternDeletedEventHandler m_PatternDeletedDelegate;
 
-		public void PatternDeleted(int a)
+		public void PatternDeleted(int PatternID)
 		{
 			if (m_PatternDeletedDelegate != null)
-				m_PatternDeletedDelegate(a);
+				m_PatternDeletedDelegate(PatternID);
 		}
 
 		public _DCalendarControlEvents_PatternChangedEventHandler m_PatternChangedDelegate;
 
-		public void PatternChanged(int a)
+		public void PatternChanged(int PatternID)
 		{
 			if (m_PatternChangedDelegate != null)
-				m_PatternChangedDelegate(a);
+				m_PatternChangedDelegate(PatternID);
 		}
 
 		public _DCalendarControlEvents_EventAddedExEventHandler m_EventAddedExDelegate;
 
-		public void EventAddedEx(CalendarEvent a)
+		public void EventAddedEx(CalendarEvent pEvent)
 		{
 			if (m_EventAddedExDelegate != null)
-				m_EventAddedExDelegate(a);
+				m_EventAddedExDelegate(pEvent);
 		}
 
 		public _DCalendarControlEvents_EventDeletedExEventHandler m_EventDeletedExDelegate;
 
-		public void EventDeletedEx(CalendarEvent a)
+		public void EventDeletedEx(CalendarEvent pEvent)
 		{
 			if (m_EventDeletedExDelegate != null)
-				m_EventDeletedExDelegate(a);
+				m_EventDeletedExDelegate(pEvent);
 		}
 
 		public _DCalendarControlEvents_EventChangedExEventHandler m_EventChangedExDelegate;
 
-		public void EventChangedEx(CalendarEvent a)
+		public void EventChangedEx(CalendarEvent pEvent)
 		{
 			if (m_EventChangedExDelegate != null)
-				m_EventChangedExDelegate(a);
+				m_EventChangedExDelegate(pEvent);
 		}
 
 		public _DCalendarControlEvents_IsEditOperationDisabledEventHandler m_IsEditOperationDisabledDelegate;
 
-		public void IsEditOperationDisabled(CalendarEditOperationParameters a, ref bool b)
+		public void IsEditOperationDisabled(CalendarEditOperationParameters OpParams, ref bool bDisableOperation)
 		{
 			if (m_IsEditOperationDisabledDelegate != null)
-				m_IsEditOperationDisabledDelegate(a, ref b);
+				m_IsEditOperationDisabledDelegate(OpParams, ref bDisableOperation);
 		}
 
 		public _DCalendarControlEvents_IsEditOperationDisabledVEventHandler m_IsEditOperationDisabledVDelegate;
 
-		public void IsEditOperationDisabledV(CalendarEditOperationParameters a, ref object b)
+		public void IsEditOperationDisabledV(CalendarEditOperationParameters OpParams, ref object DisableOperation)
 		{
 			if (m_IsEditOperationDisabledVDelegate != null)
-				m_IsEditOperationDisabledVDelegate(a, ref b);
+				m_IsEditOperationDisabledVDelegate(OpParams, ref DisableOperation);
 		}
 
 		public _DCalendarControlEvents_BeforeEditOperationEventHandler m_BeforeEditOperationDelegate;
 
-		public void BeforeEditOperation(CalendarEditOperationParameters a, ref bool b)
+		public void BeforeEditOperation(CalendarEditOperationParameters OpParams, ref bool bCancelOperation)
 		{
 			if (m_BeforeEditOperationDelegate != null)
-				m_BeforeEditOperationDelegate(a, ref b);
+				m_BeforeEditOperationDelegate(OpParams, ref bCancelOperation);
 		}
 
 		public _DCalendarControlEvents_BeforeEditOperationVEventHandler m_BeforeEditOperationVDelegate;
 
-		public void BeforeEditOperationV(CalendarEditOperationParameters a, ref object b)
+		public void BeforeEditOperationV(CalendarEditOperationParameters OpParams, ref object CancelOperation)
 		{
 			if (m_BeforeEditOperationVDelegate != null)
-				m_BeforeEditOperationVDelegate(a, ref b);
+				m_BeforeEditOperationVDelegate(OpParams, ref CancelOperation);
 		}
 
 		public _DCalendarControlEvents_SelectionChangedEventHandler m_SelectionChangedDelegate;
 
-		public void SelectionChanged(CalendarSelectionChanged a)
+		public void SelectionChanged(CalendarSelectionChanged SelType)
 		{
 			if (m_SelectionChangedDelegate != null)
-				m_SelectionChangedDelegate(a);
+				m_SelectionChangedDelegate(SelType);
 		}
 
 		public _DCalendarControlEvents_OnRemindersEventHandler m_OnRemindersDelegate;
 
-		public void OnReminders(CalendarRemindersAction a, CalendarReminder b)
+		public void OnReminders(CalendarRemindersAction Action, CalendarReminder Reminder)
 		{
 			if (m_OnRemindersDelegate != null)
-				m_OnRemindersDelegate(a, b);
+				m_OnRemindersDelegate(Action, Reminder);
 		}
 
 		public _DCalendarControlEvents_PrePopulateEventHandler m_PrePopulateDelegate;
 
-		public void PrePopulate(CalendarViewGroup a, CalendarEvents b)
+		public void PrePopulate(CalendarViewGroup ViewGroup, CalendarEvents Events)
 		{
 			if (m_PrePopulateDelegate != null)
-				m_PrePopulateDelegate(a, b);
+				m_PrePopulateDelegate(ViewGroup, Events);
 		}
 
 		public _DCalendarControlEvents_BeforeDrawDayViewCellEventHandler m_BeforeDrawDayViewCellDelegate;
 
-		public void BeforeDrawDayViewCell(CalendarDayViewCellParams a)
+		public void BeforeDrawDayViewCell(CalendarDayViewCellParams CellParams)
 		{
 			if (m_BeforeDrawDayViewCellDelegate != null)
-				m_BeforeDrawDayViewCellDelegate(a);
+				m_BeforeDrawDayViewCellDelegate(CellParams);
 		}
 
 		public _DCalendarControlEvents_BeforeDrawThemeObjectEventHandler m_BeforeDrawThemeObjectDelegate;
 
-		public void BeforeDrawThemeObject(CalendarBeforeDrawThemeObject a, object b)
+		public void BeforeDrawThemeObject(CalendarBeforeDrawThemeObject eObjType, object DrawParams)
 		{
 			if (m_BeforeDrawThemeObjectDelegate != null)
-				m_BeforeDrawThemeObjectDelegate(a, b);
+				m_BeforeDrawThemeObjectDelegate(eObjType, DrawParams);
 		}
 
 		public _DCalendarControlEvents_GetItemTextEventHandler m_GetItemTextDelegate;
 
-		public void GetItemText(CalendarGetItemTextParams a)
+		public void GetItemText(CalendarGetItemTextParams ItemParams)
 		{
 			if (m_GetItemTextDelegate != null)
-				m_GetItemTextDelegate(a);
+				m_GetItemTextDelegate(ItemParams);
 		}
 
 		public _DCalendarControlEvents_PrePopulateDayEventHandler m_PrePopulateDayDelegate;
 
-		public void PrePopulateDay(CalendarViewDay a)
+		public void PrePopulateDay(CalendarViewDay ViewDay)
 		{
 			if (m_PrePopulateDayDelegate != null)
-				m_PrePopulateDayDelegate(a);
+				m_PrePopulateDayDelegate(ViewDay);
 		}
 
 		public _DCalendarControlEvents_DoRetrieveDayEventsEventHandler m_DoRetrieveDayEventsDelegate;
 
-		public void DoRetrieveDayEvents(System.DateTime a, CalendarEvents b)
+		public void DoRetrieveDayEvents(System.DateTime dtDay, CalendarEvents Events)
 		{
 			if (m_DoRetrieveDayEventsDelegate != null)
-				m_DoRetrieveDayEventsDelegate(a, b);
+				m_DoRetrieveDayEventsDelegate(dtDay, Events);
 		}
 
 		public _DCalendarControlEvents_DoRemoveAllEventsEventHandler m_DoRemoveAllEventsDelegate;
@@ -267,146 +267,146 @@ namespace XtremeCalendarControl
 
 		public _DCalendarControlEvents_DoReadEventEventHandler m_DoReadEventDelegate;
 
-		public void DoReadEvent(int a, ref CalendarEvent b)
+		public void DoReadEvent(int EventID, ref CalendarEvent pEvent)
 		{
 			if (m_DoReadEventDelegate != null)
-				m_DoReadEventDelegate(a, ref b);
+				m_DoReadEventDelegate(EventID, ref pEvent);
 		}
 
 		public _DCalendarControlEvents_DoReadEventVEventHandler m_DoReadEventVDelegate;
 
-		public void DoReadEventV(int a, ref object b)
+		public void DoReadEventV(int EventID, ref object pEvent)
 		{
 			if (m_DoReadEventVDelegate != null)
-				m_DoReadEventVDelegate(a, ref b);
+				m_DoReadEventVDelegate(EventID, ref pEvent);
 		}
 
 		public _DCalendarControlEvents_DoReadRPatternEventHandler m_DoReadRPatternDelegate;
 
-		public void DoReadRPattern(int a, ref CalendarRecurrencePattern b)
+		public void DoReadRPattern(int PatternID, ref CalendarRecurrencePattern pPattern)
 		{
 			if (m_DoReadRPatternDelegate != null)
-				m_DoReadRPatternDelegate(a, ref b);
+				m_DoReadRPatternDelegate(PatternID, ref pPattern);
 		}
 
 		public _DCalendarControlEvents_DoReadRPatternVEventHandler m_DoReadRPatternVDelegate;
 
-		public void DoReadRPatternV(int a, ref object b)
+		public void DoReadRPatternV(int PatternID, ref object pPattern)
 		{
 			if (m_DoReadRPatternVDelegate != null)
-				m_DoReadRPatternVDelegate(a, ref b);
+				m_DoReadRPatternVDelegate(PatternID, ref pPattern);
 		}
 
 		public _DCalendarControlEvents_DoCreateEventEventHandler m_DoCreateEventDelegate;
 
-		public void DoCreateEvent(CalendarEvent a, ref int b, ref bool c)
+		public void DoCreateEvent(CalendarEvent pEvent, ref int NewEventID, ref bool bResult)
 		{
 			if (m_DoCreateEventDelegate != null)
-				m_DoCreateEventDelegate(a, ref b, ref c);
+				m_DoCreateEventDelegate(pEvent, ref NewEventID, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoCreateEventVEventHandler m_DoCreateEventVDelegate;
 
-		public void DoCreateEventV(CalendarEvent a, ref object b, ref object c)
+		public void DoCreateEventV(CalendarEvent pEvent, ref object NewEventID, ref object bResult)
 		{
 			if (m_DoCreateEventVDelegate != null)
-				m_DoCreateEventVDelegate(a, ref b, ref c);
+				m_DoCreateEventVDelegate(pEvent, ref NewEventID, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoUpdateEventEventHandler m_DoUpdateEventDelegate;
 
-		public void DoUpdateEvent(CalendarEvent a, ref bool b)
+		public void DoUpdateEvent(CalendarEvent pEvent, ref bool bResult)
 		{
 			if (m_DoUpdateEventDelegate != null)
-				m_DoUpdateEventDelegate(a, ref b);
+				m_DoUpdateEventDelegate(pEvent, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoUpdateEventVEventHandler m_DoUpdateEventVDelegate;
 
-		public void DoUpdateEventV(CalendarEvent a, ref object b)
+		public void DoUpdateEventV(CalendarEvent pEvent, ref object bResult)
 		{
 			if (m_DoUpdateEventVDelegate != null)
-				m_DoUpdateEventVDelegate(a, ref b);
+				m_DoUpdateEventVDelegate(pEvent, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoDeleteEventEventHandler m_DoDeleteEventDelegate;
 
-		public void DoDeleteEvent(CalendarEvent a, ref bool b)
+		public void DoDeleteEvent(CalendarEvent pEvent, ref bool bResult)
 		{
 			if (m_DoDeleteEventDelegate != null)
-				m_DoDeleteEventDelegate(a, ref b);
+				m_DoDeleteEventDelegate(pEvent, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoDeleteEventVEventHandler m_DoDeleteEventVDelegate;
 
-		public void DoDeleteEventV(CalendarEvent a, ref object b)
+		public void DoDeleteEventV(CalendarEvent pEvent, ref object bResult)
 		{
 			if (m_DoDeleteEventVDelegate != null)
-				m_DoDeleteEventVDelegate(a, ref b);
+				m_DoDeleteEventVDelegate(pEvent, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoCreateRPatternEventHandler m_DoCreateRPatternDelegate;
 
-		public void DoCreateRPattern(CalendarRecurrencePattern a, ref int b, ref bool c)
+		public void DoCreateRPattern(CalendarRecurrencePattern pPattern, ref int NewPatternID, ref bool bResult)
 		{
 			if (m_DoCreateRPatternDelegate != null)
-				m_DoCreateRPatternDelegate(a, ref b, ref c);
+				m_DoCreateRPatternDelegate(pPattern, ref NewPatternID, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoCreateRPatternVEventHandler m_DoCreateRPatternVDelegate;
 
-		public void DoCreateRPatternV(CalendarRecurrencePattern a, ref object b, ref object c)
+		public void DoCreateRPatternV(CalendarRecurrencePattern pPattern, ref object NewPatternID, ref object bResult)
 		{
 			if (m_DoCreateRPatternVDelegate != null)
-				m_DoCreateRPatternVDelegate(a, ref b, ref c);
+				m_DoCreateRPatternVDelegate(pPattern, ref NewPatternID, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoUpdateRPatternEventHandler m_DoUpdateRPatternDelegate;
 
-		public void DoUpdateRPattern(CalendarRecurrencePattern a, ref bool b)
+		public void DoUpdateRPattern(CalendarRecurrencePattern pPattern, ref bool bResult)
 		{
 			if (m_DoUpdateRPatternDelegate != null)
-				m_DoUpdateRPatternDelegate(a, ref b);
+				m_DoUpdateRPatternDelegate(pPattern, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoUpdateRPatternVEventHandler m_DoUpdateRPatternVDelegate;
 
-		public void DoUpdateRPatternV(CalendarRecurrencePattern a, ref object b)
+		public void DoUpdateRPatternV(CalendarRecurrencePattern pPattern, ref object bResult)
 		{
 			if (m_DoUpdateRPatternVDelegate != null)
-				m_DoUpdateRPatternVDelegate(a, ref b);
+				m_DoUpdateRPatternVDelegate(pPattern, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoDeleteRPatternEventHandler m_DoDeleteRPatternDelegate;
 
-		public void DoDeleteRPattern(CalendarRecurrencePattern a, ref bool b)
+		public void DoDeleteRPattern(CalendarRecurrencePattern pPattern, ref bool bResult)
 		{
 			if (m_DoDeleteRPatternDelegate != null)
-				m_DoDeleteRPatternDelegate(a, ref b);
+				m_DoDeleteRPatternDelegate(pPattern, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoDeleteRPatternVEventHandler m_DoDeleteRPatternVDelegate;
 
-		public void DoDeleteRPatternV(CalendarRecurrencePattern a, ref object b)
+		public void DoDeleteRPatternV(CalendarRecurrencePattern pPattern, ref object bResult)
 		{
 			if (m_DoDeleteRPatternVDelegate != null)
-				m_DoDeleteRPatternVDelegate(a, ref b);
+				m_DoDeleteRPatternVDelegate(pPattern, ref bResult);
 		}
 
 		public _DCalendarControlEvents_DoGetUpcomingEventsEventHandler m_DoGetUpcomingEventsDelegate;
 
-		public void DoGetUpcomingEvents(System.DateTime a, int b, CalendarEvents c)
+		public void DoGetUpcomingEvents(System.DateTime dtFrom, int PeriodMinutes, CalendarEvents pEvents)
 		{
 			if (m_DoGetUpcomingEventsDelegate != null)
-				m_DoGetUpcomingEventsDelegate(a, b, c);
+				m_DoGetUpcomingEventsDelegate(dtFrom, PeriodMinutes, pEvents);
 		}
 
 		public _DCalendarControlEvents_DoGetAllEventsRawEventHandler m_DoGetAllEventsRawDelegate;
 
-		public void DoGetAllEventsRaw(CalendarEvents a)
+		public void DoGetAllEventsRaw(CalendarEvents Events)
 		{
 			if (m_DoGetAllEventsRawDelegate != null)
-				m_DoGetAllEventsRawDelegate(a);
+				m_DoGetAllEventsRawDelegate(Events);
 		}
 
 		#endregion
