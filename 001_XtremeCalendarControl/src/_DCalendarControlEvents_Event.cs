@@ -131,4 +131,85 @@ namespace XtremeCalendarControl
 
     [ComVisible(false)]
     public delegate void _DCalendarControlEvents_DoGetAllEventsRawEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvents Events);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_DoUpdateEventVEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent, [MarshalAs(UnmanagedType.Struct)] ref object bResult);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_DoUpdateRPatternEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarRecurrencePattern pPattern, ref bool bResult);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_DoUpdateRPatternVEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarRecurrencePattern pPattern, [MarshalAs(UnmanagedType.Struct)] ref object bResult);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventAddedEventHandler(int EventID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventAddedExEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventChangedEventHandler(int EventID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventChangedExEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventDeletedEventHandler(int EventID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_EventDeletedExEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEvent pEvent);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_GetItemTextEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarGetItemTextParams ItemParams);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_IsEditOperationDisabledEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEditOperationParameters OpParams, ref bool bDisableOperation);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_IsEditOperationDisabledVEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarEditOperationParameters OpParams, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object DisableOperation);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_KeyDownVEventHandler([In, Out, MarshalAs(UnmanagedType.Struct)] ref object KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_OnRemindersEventHandler(CalendarRemindersAction Action, [MarshalAs(UnmanagedType.Interface)] CalendarReminder Reminder);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_OptionsChangedEventHandler(int ViewType);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PatternAddedEventHandler(int PatternID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PatternChangedEventHandler(int PatternID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PatternDeletedEventHandler(int PatternID);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PrePopulateDayEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarViewDay ViewDay);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_PrePopulateEventHandler([MarshalAs(UnmanagedType.Interface)] CalendarViewGroup ViewGroup, [MarshalAs(UnmanagedType.Interface)] CalendarEvents Events);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_SelectionChangedEventHandler(CalendarSelectionChanged SelType);
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_TimeScaleChangedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DCalendarControlEvents_ViewChangedEventHandler();
 }
